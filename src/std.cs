@@ -14,7 +14,7 @@ namespace std
         {
             // Both pointers are forwarded unchecked, so null or overlapping arguments reach the
             // native routine exactly as given.
-            Module1.rb(target, source);
+            Module1.Move(target, source);
         }
     }
 
@@ -26,7 +26,7 @@ namespace std
         [System.Runtime.CompilerServices.SpecialName]
         public static unsafe void CopyFrom(ReferenceCopier* target, ReferenceCopier* source)
         {
-            Module1.rc(target, source);
+            Module1.Copy(target, source);
         }
     }
     [Microsoft.VisualC.DebugInfoInPDB]
@@ -37,7 +37,7 @@ namespace std
         [System.Runtime.CompilerServices.SpecialName]
         public static unsafe void SwapWith(ReferenceSwapper* target, ReferenceSwapper* source)
         {
-            Module1.ra(target, source);
+            Module1.Swap(target, source);
         }
     }
 }
